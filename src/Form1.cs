@@ -22,7 +22,7 @@ namespace vb
 		public int hh;
 		//换算系数表
 		public int[,] c;
-		public int sj;
+		public double sj;
 
 		public int xh;
 		public int szh1;
@@ -156,8 +156,7 @@ namespace vb
 				fh = "÷";
 			}
 
-			// The entered amount is converted to an integer, so fractional input is not kept.
-			sj = Conversions.ToInteger(Interaction.InputBox(Conversions.ToString(lr1 + a[szh1]), lr, Conversions.ToString(1), -1, -1));
+			sj = Conversions.ToDouble(Interaction.InputBox(Conversions.ToString(lr1 + a[szh1]), lr, Conversions.ToString(1), -1, -1));
 			// The result is rounded to at most three decimals before it is shown.
 			n = Conversions.ToDouble(Strings.Format(Interaction.IIf(CheckBox1.Checked, Operators.MultiplyObject(sj, b[xh]), Operators.DivideObject(sj, b[xh])), "0.###"));
 			TextBox2.Text = Conversions.ToString(TextBox2.Text + Conversion.Str(sj) + a[szh1] + fh + Conversion.Str(b[xh]) + "=" + Conversion.Str(n) + a[szh2] + "\r\n");

@@ -91,11 +91,13 @@ namespace vb
 			using (var form = Start())
 			{
 				Convert(form, "10");
+				form.RadioButton1.Checked = true;
+				Convert(form, "2.5");
 				// The last row's factor is kept as text; 公换英 divides and swaps the units.
 				form.RadioButton11.Checked = true;
 				form.CheckBox2.Checked = true;
 				Convert(form, "1");
-				Assert.Equal(" 10yd× .9144= 9.144m\r\n 1L÷ .473176473= 2.113pt\r\n", form.TextBox2.Text);
+				Assert.Equal(" 10yd× .9144= 9.144m\r\n 2.5in× 2.54= 6.35cm\r\n 1L÷ .473176473= 2.113pt\r\n", form.TextBox2.Text);
 			}
 		}
 
