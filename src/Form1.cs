@@ -165,9 +165,7 @@ namespace vb
 		private void Button2_Click(object sender, System.EventArgs e)
 		{
 			var streamWriter = new StreamWriter(wjm1, true, Encoding.Default);
-			// The timestamp is written without a trailing newline, so the next append continues on
-			// the same line.
-			streamWriter.Write(TextBox2.Text + Conversions.ToString(DateAndTime.Now));
+			streamWriter.Write(TextBox2.Text + Conversions.ToString(DateAndTime.Now) + "\r\n");
 			streamWriter.Flush();
 			streamWriter.Close();
 		}

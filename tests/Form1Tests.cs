@@ -108,9 +108,11 @@ namespace vb
 			{
 				form.TextBox2.Text = " 10yd× .9144= 9.144m\r\n";
 				form.Button2.PerformClick();
-				var text = File.ReadAllText("换算输出.txt");
-				Assert.StartsWith(form.TextBox2.Text, text);
-				Assert.InRange(DateTime.Now - DateTime.Parse(text.Substring(form.TextBox2.Text.Length)), TimeSpan.Zero, TimeSpan.FromMinutes(1));
+				form.Button2.PerformClick();
+				var lines = File.ReadAllText("换算输出.txt").Split(new[] { "\r\n" }, StringSplitOptions.None);
+				Assert.Equal(new[] { " 10yd× .9144= 9.144m", lines[1], " 10yd× .9144= 9.144m", lines[3], "" }, lines);
+				Assert.InRange(DateTime.Now - DateTime.Parse(lines[1]), TimeSpan.Zero, TimeSpan.FromMinutes(1));
+				Assert.InRange(DateTime.Now - DateTime.Parse(lines[3]), TimeSpan.Zero, TimeSpan.FromMinutes(1));
 			}
 		}
 
