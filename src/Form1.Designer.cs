@@ -37,7 +37,7 @@ namespace vb
 		}
 		private void Form1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			Graphics g = CreateGraphics();
+			Graphics g = e.Graphics;
 			hh = 5;
 			ll = 40;
 			l = ll;

@@ -141,6 +141,9 @@ namespace vb
 			// The row number is read from the control name after the 11 characters of
 			// "RadioButton", so renaming the buttons breaks this.
 			xh = Conversions.ToInteger(Strings.Right(an.Name, checked(Strings.Len(an.Name) - 11)));
+			// A row beyond the table has no units or factor to convert with.
+			if (checked(2 * xh) >= a.Length)
+				return;
 			if (CheckBox1.Checked)
 			{
 				// Imperial to metric multiplies by the factor and metric to imperial divides, so
@@ -156,7 +159,11 @@ namespace vb
 				fh = "÷";
 			}
 
-			sj = Conversions.ToDouble(Interaction.InputBox(Conversions.ToString(lr1 + a[szh1]), lr, Conversions.ToString(1), -1, -1));
+			string sr = Interaction.InputBox(Conversions.ToString(lr1 + a[szh1]), lr, Conversions.ToString(1), -1, -1);
+			// Cancel, an empty box or text that is no number converts nothing.
+			if (!Information.IsNumeric(sr))
+				return;
+			sj = Conversions.ToDouble(sr);
 			// The result is rounded to at most three decimals before it is shown.
 			n = Conversions.ToDouble(Strings.Format(Interaction.IIf(CheckBox1.Checked, Operators.MultiplyObject(sj, b[xh]), Operators.DivideObject(sj, b[xh])), "0.###"));
 			TextBox2.Text = Conversions.ToString(TextBox2.Text + Conversion.Str(sj) + a[szh1] + fh + Conversion.Str(b[xh]) + "=" + Conversion.Str(n) + a[szh2] + "\r\n");

@@ -90,6 +90,8 @@ namespace vb
 		{
 			using (var form = Start())
 			{
+				// An emptied box, as Cancel gives, converts nothing.
+				Convert(form, "");
 				Convert(form, "10");
 				form.RadioButton1.Checked = true;
 				Convert(form, "2.5");
