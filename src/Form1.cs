@@ -106,8 +106,8 @@ namespace vb
 			b[jj] = s;
 			// Both arrays are 1-based; index 0 stays unused and row xh uses a[2xh-1], a[2xh] and
 			// b[xh].
-			a = (object[])Utils.CopyArray((Array)a, new object[checked(ii - 1 + 1)]);
-			b = (object[])Utils.CopyArray((Array)b, new object[checked(jj + 1)]);
+			a = (object[])Utils.CopyArray(a, new object[ii]);
+			b = (object[])Utils.CopyArray(b, new object[checked(jj + 1)]);
 			c = new int[checked(jj + 1), 3];
 			TextBox1.Text = w;
 			RadioButton3.Checked = true;
@@ -159,14 +159,14 @@ namespace vb
 				fh = "÷";
 			}
 
-			string sr = Interaction.InputBox(Conversions.ToString(lr1 + a[szh1]), lr, Conversions.ToString(1), -1, -1);
+			string sr = Interaction.InputBox(lr1 + a[szh1], lr, "1");
 			// Cancel, an empty box or text that is no number converts nothing.
 			if (!Information.IsNumeric(sr))
 				return;
 			sj = Conversions.ToDouble(sr);
 			// The result is rounded to at most three decimals before it is shown.
 			n = Conversions.ToDouble(Strings.Format(Interaction.IIf(CheckBox1.Checked, Operators.MultiplyObject(sj, b[xh]), Operators.DivideObject(sj, b[xh])), "0.###"));
-			TextBox2.Text = Conversions.ToString(TextBox2.Text + Conversion.Str(sj) + a[szh1] + fh + Conversion.Str(b[xh]) + "=" + Conversion.Str(n) + a[szh2] + "\r\n");
+			TextBox2.Text = TextBox2.Text + Conversion.Str(sj) + a[szh1] + fh + Conversion.Str(b[xh]) + "=" + Conversion.Str(n) + a[szh2] + "\r\n";
 		}
 
 		private void Button2_Click(object sender, System.EventArgs e)
